@@ -1,0 +1,31 @@
+namespace ModelEditor
+{
+using System.Windows.Forms;
+
+public class IO_Writer
+    {
+    /// <summary>
+    /// Failures are reported only in the status bar and are never rethrown, so callers cannot tell
+    /// whether the save worked.
+    /// </summary>
+    public static void Write(string Filename, string Content)
+		{
+		try
+			{
+			StatusBarManager.ShowText("Writing "+Filename+" ... ");
+
+			System.IO.StreamWriter SWriter = new System.IO.StreamWriter(Filename);	
+			SWriter.Write(Content);
+			// If Write throws, this Close is skipped and the writer stays open until it is
+			// collected.
+			SWriter.Close();
+			
+			StatusBarManager.AddText("Done");         
+			}
+		catch
+			{
+			StatusBarManager.AddText("Failed");
+			}
+		}    
+    }
+}

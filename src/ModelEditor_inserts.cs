@@ -1,0 +1,62 @@
+using System;
+using System.IO;
+using System.Windows.Forms;
+
+namespace ModelEditor {
+/// <summary>
+/// Top-level snippets for processing instructions and comments.
+/// </summary>
+public class I_ProcessingInstructions {
+
+    public static void Install() {
+      Insert_Data ins;
+      string EOL = Environment.NewLine;
+
+      ins = new Insert_Data();
+      ins.Name = "Include";
+      ins.Label = "<?include ?>";
+      ins.Content = "<?include ?>"+EOL;
+      // AddToRoot places these at root level regardless of any current Push depth.
+      Insert_Manager.AddToRoot( ins );
+
+      ins = new Insert_Data();
+      ins.Name = "Path";
+      ins.Label = "<?path ?>";
+      ins.Content = "<?path ?>"+EOL;
+      Insert_Manager.AddToRoot( ins );
+
+      ins = new Insert_Data();
+      ins.Name = "Comment";
+      ins.Label = "<!-- comment -->";
+      // The label differs from the inserted text; the comment body is left blank for typing.
+      ins.Content = "<!--  -->"+EOL;
+      Insert_Manager.AddToRoot( ins );
+
+    } // Install
+
+
+} // class
+
+} //namespace
+
+
+namespace ModelEditor {
+
+public class I_Page {
+
+    public static void Install() {
+      Insert_Data ins;
+      string EOL = Environment.NewLine;
+
+      ins = new Insert_Data();
+      ins.Name = "Page";
+      ins.Label = "<page>...</page>";
+      // Content starts unset, so += relies on string concatenation treating null as empty.
+      ins.Content += "        <page>  </page>"+EOL;
+      Insert_Manager.Add( ins );
+
+    } // install
+
+} // class
+
+} //namespace

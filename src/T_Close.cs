@@ -1,0 +1,53 @@
+namespace ModelEditor
+{
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+
+/// <summary>
+/// Toolbar button for Close. Its click handler is stored in Tag as a ToolBar_Delegate.
+/// </summary>
+public class T_Close : ToolBarButton
+    {
+    /// <summary>
+    /// Holds only the most recently built button, which the static TurnOn and TurnOff act on.
+    /// </summary>
+    private static T_Close This;
+
+    public T_Close(int Index)
+	    {
+	    This = this;
+
+	    this.ImageIndex = Index;
+	    this.ToolTipText = "Close";
+	    this.Tag = new ToolBar_Delegate(Clicked);
+	    this.Enabled = true;
+	    }
+
+    public Bitmap GetBMP()
+	    {
+	    Bitmap BMP = ResourceManager.GetBitmap("Close");
+	    // The top-left pixel is taken as the background colour and made transparent.
+	    Color Back = BMP.GetPixel(0,0);
+	    BMP.MakeTransparent(Back);
+	    return BMP;
+	    }
+
+    public void Clicked()
+	    {
+	    IO_Close.Close();
+	    }
+
+    public static void TurnOn()
+	    {
+	    // Throws if no button has been built yet.
+	    This.Enabled = true;
+	    }
+
+    public static void TurnOff()
+	    {
+	    This.Enabled = false;
+	    }
+
+    }
+}

@@ -1,0 +1,29 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace ModelEditor {
+
+public class User32 {
+
+[DllImport("user32.dll", EntryPoint = "SetActiveWindow")]
+public static extern IntPtr SetActiveWindow(IntPtr HWnd);
+
+[DllImport("user32.dll", EntryPoint = "SetForegroundWindow")]
+public static extern IntPtr SetForegroundWindow(IntPtr HWnd);
+
+[DllImport("user32.dll", EntryPoint = "FindWindow")]
+public static extern IntPtr FindWindow(string Class, string Caption);
+
+public static void MakeMainWindowActive()
+  {
+   IntPtr msg;
+   // Finds the window by its exact title; if the title differs, the handle is zero and neither
+   // call has an effect.
+   msg = FindWindow( null, "Model Editor" );
+   SetForegroundWindow( msg );
+   SetActiveWindow( msg );
+  }
+
+}
+
+}
