@@ -13,8 +13,7 @@ int Index;
 int Next;
 RichTextBox Box;
 /// <summary>
-/// True only while a parse runs; stays true if the parse throws, because the catch does not reset
-/// it.
+/// True only while a parse runs; the catch resets it when a parse throws.
 /// </summary>
 public static bool Active=false;
 /*****************************************/
@@ -31,7 +30,7 @@ bool Change=RTB.Modified;
 CH.ParseEngine();
 RTB.Modified=Change;
 Active=false;
-}catch{CH.ShowIncidentalToEnd();}
+}catch{CH.ShowIncidentalToEnd();Active=false;}
 }//End of function
 /*****************************************/
 void ParseEngine()

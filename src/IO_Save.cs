@@ -110,10 +110,10 @@ namespace ModelEditor
 					return DResult;
 				}
 
+				// Rename the tab first, so the file is written under the chosen name
+				TabManager.NewFilename(Data.Filename, DialogBox.FileName);
 				// Save
 				BasicSave(Data);
-				// Change the filenname in the name, save the file
-				TabManager.NewFilename(Data.Filename, DialogBox.FileName);
 				return DialogResult.Yes;
 			}
 			

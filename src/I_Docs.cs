@@ -19,7 +19,7 @@ namespace ModelEditor
 
 			// The three child templates install under the docs node until Pop.
 			Insert_Manager.Push();
-				I_StructureName.Install();
+				I_StructureNamePanel.Install();
 				I_VarDoc.Install();
 				I_TopicDoc.Install();
 			Insert_Manager.Pop();

@@ -22,8 +22,8 @@ Insert_Manager.Add(ID);
 //Add MapList, RepeatList, Symbol
 Insert_Manager.Push();
 I_MapList.Install();
-I_RepeatList.Install();
-I_Symbol.Install();
+I_RepeatListPanel.Install();
+I_SymbolPanel.Install();
 Insert_Manager.Pop();
 }//End of function
 

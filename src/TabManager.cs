@@ -61,6 +61,7 @@ public class TabManager
     Box.Multiline = true;
     Box.WordWrap = false;
     Box.ReadOnly = false;
+    Box.Font = FontManager.GetEditing();
     Box.Text = ContentArg;
     Box.ContextMenu = new TabContextMenu(FilenameArg);
     // Handlers are attached after Text is set, so loading the content does not trigger a refresh
