@@ -33,7 +33,7 @@ public class Print_Registry
 			int Right  = Convert.ToInt32(RegistryManager.GetValue(MarginsRightKey));
 			int Bottom = Convert.ToInt32(RegistryManager.GetValue(MarginsBottomKey));
 
-			return new Margins(Left,Top,Right,Bottom);
+			return new Margins(Left,Right,Top,Bottom);
 			}
 
 		// Default margins of 100 on each side, in the hundredths of an inch used by Margins.
