@@ -42,6 +42,10 @@ public class FileTests : Editor
 		Open("second.DES", "");
 		Assert.Equal("second", Page().Text);
 		Assert.Equal(2, TabManager.GetAllTabData().Count);
+
+		Dismiss(() => M_Open.This.PerformClick(), Dlg => Assert.Equal("Model Editor - Open", Dlg.Text));
+		Dismiss(() => Press("Open"), Dlg => Assert.Equal("Model Editor - Open", Dlg.Text));
+		Assert.Equal(2, TabManager.GetAllTabData().Count);
 	}
 
 	[Fact]
@@ -75,7 +79,7 @@ public class FileTests : Editor
 	}
 
 	[Fact]
-	public void CloseAndCloseAllRemoveUnchangedDocuments()
+	public void CloseAndCloseAllRemoveDocumentsUnlessCancelled()
 	{
 		Start();
 		Open("a.DES", "a");
@@ -85,7 +89,12 @@ public class FileTests : Editor
 		Assert.Equal(2, TabManager.GetAllTabData().Count);
 		Press("Close");
 		Assert.Equal(1, TabManager.GetAllTabData().Count);
-		Open("d.DES", "d");
+		RichTextBox Changed = Open("d.DES", "d");
+		Changed.Select(0, 0);
+		Changed.SelectedText = "changed ";
+		Dismiss(() => M_CloseAll.This.PerformClick(), Dlg => Assert.Equal("Model Editor", Dlg.Text));
+		Assert.Equal(2, TabManager.GetAllTabData().Count);
+		Changed.Modified = false;
 		M_CloseAll.This.PerformClick();
 		Assert.False(TabManager.HasTabs());
 		Assert.False(M_Close.This.Enabled);
