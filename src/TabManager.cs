@@ -188,7 +188,12 @@ public class TabManager
 
     // With no pages SelectedTab is null, so Remove then does nothing.
     if(Page != null)
+      {
+      // Mono moves the focus out of a removed page before it updates the selected index, and
+      // throws when the focus is in it; the focus leaves the page first.
+      Tabs.Focus();
       Tabs.Controls.Remove(Page);
+      }
 
     }
 
@@ -197,6 +202,8 @@ public class TabManager
 
   public static void RemoveAll()
     {
+    // As in Remove, the focus leaves the pages before they go.
+    Tabs.Focus();
     Tabs.Controls.Clear();
     }
 

@@ -100,6 +100,39 @@ public class FileTests : Editor
 		Assert.False(M_Close.This.Enabled);
 	}
 
+	/// <summary>
+	/// Opens a file in the shown window and clicks into its text, as a user does before a command.
+	/// </summary>
+	RichTextBox OpenFocused(string Name)
+	{
+		RichTextBox Box = Open(Name, Name);
+		Box.Focus();
+		Application.DoEvents();
+		Assert.True(Box.Focused);
+		return Box;
+	}
+
+	[Fact]
+	public void ClosingTheTabBeingEditedKeepsTheProgramRunning()
+	{
+		Start().Show();
+		OpenFocused("a.DES");
+		M_Close.This.PerformClick();
+		Assert.False(TabManager.HasTabs());
+
+		OpenFocused("a.DES");
+		OpenFocused("b.DES");
+		M_Close.This.PerformClick();
+		Assert.Equal("a", Page().Text);
+
+		OpenFocused("c.DES");
+		M_CloseAll.This.PerformClick();
+		Application.DoEvents();
+		Assert.False(TabManager.HasTabs());
+		Assert.False(M_Close.This.Enabled || M_Save.This.Enabled || Button("Print").Enabled);
+		Assert.True(Window.Visible);
+	}
+
 	[Fact]
 	public void DocumentsAreColouredByTag()
 	{
