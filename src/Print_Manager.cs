@@ -99,6 +99,8 @@ public class Print_Manager
     Print_HeaderFooter_Manager.Init();
 
     DialogResult Result = PrintDlg.ShowDialog();
+    // Mono's preview leaves its controller on the shared document, and keeps a wrapped one: print plainly.
+    PrintDoc.PrintController = new StandardPrintController();
     if(Result == DialogResult.OK)
     PrintDoc.Print();
     }

@@ -90,7 +90,7 @@ public class Editor : IDisposable
 
 	/// <summary>
 	/// Runs a command that shows a modal dialog, hands the dialog to Inspect and closes it unanswered,
-	/// so the command goes on as after Cancel.
+	/// so the command goes on as after Cancel. Any later dialog, such as an error, is closed too.
 	/// </summary>
 	public static void Dismiss(Action Command, Action<Form> Inspect = null)
 	{
@@ -103,9 +103,9 @@ public class Editor : IDisposable
 			foreach(Form F in Application.OpenForms)
 				if(F.Modal) Dialog = F;
 			if(Dialog == null) return;
-			T.Stop();
 			try { if(Inspect != null) Inspect(Dialog); }
 			catch(Exception E) { Failure = E; }
+			Inspect = null;
 			Dialog.Close();
 		};
 		T.Start();

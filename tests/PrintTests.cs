@@ -88,7 +88,7 @@ public class PrintTests : Editor
 	}
 
 	[Fact]
-	public void PrintWritesThePdfInThePrintingFont()
+	public void PrintAfterAPreviewWritesThePdfInThePrintingFont()
 	{
 		Start();
 		Open("a.DES", "printed text");
@@ -99,8 +99,9 @@ public class PrintTests : Editor
 		Directory.CreateDirectory(Folder);
 		string[] Before = Directory.GetFiles(Folder);
 
-		Dismiss(() => Press("Print"));
-		Print_Manager.PrintDoc.Print();
+		// A preview first, then Print answered with OK, as a user does.
+		Dismiss(() => M_PrintPreview.This.PerformClick());
+		Dismiss(() => M_Print.This.PerformClick(), Dlg => ((Button)Dlg.AcceptButton).PerformClick());
 		string Pdf = null;
 		for(int Try = 0; Try < 100 && Pdf == null; Try++)
 		{
@@ -111,5 +112,11 @@ public class PrintTests : Editor
 		Thread.Sleep(500);
 		Assert.Contains("DejaVuSerif", File.ReadAllText(Pdf));
 		File.Delete(Pdf);
+
+		// A later preview draws into the preview again, not onto the printer.
+		bool Preview = false;
+		Print_Manager.PrintDoc.PrintPage += (Obj, EA) => Preview = Print_Manager.PrintDoc.PrintController.IsPreview;
+		Dismiss(() => M_PrintPreview.This.PerformClick());
+		Assert.True(Preview);
 	}
 }
