@@ -17,7 +17,7 @@ namespace ModelEditor
 			Button Button = new Button();
 				Button.Parent = this;
 				Button.Text = "OK";
-				Button.Size = new System.Drawing.Size(70, 20);
+				Button.Size = new System.Drawing.Size(70, 22);
 				Button.Location = new System.Drawing.Point(50, 10);
 			// Clicking closes a modal parent with OK.
 			Button.DialogResult = DialogResult.OK;

@@ -35,7 +35,7 @@ public Options_General() {
   TemplateFile.TextChanged += new EventHandler( OnTemplateFile );
 
   Button Browse = new Button();
-  Browse.Parent = this; Browse.Location = new Point( 430, 163 ); Browse.Size = new Size( 60, 20 );
+  Browse.Parent = this; Browse.Location = new Point( 430, 163 ); Browse.Size = new Size( 60, 22 );
   Browse.Text = "Browse";
   Browse.Click += new EventHandler( OnBrowse );
 } // constructor

@@ -41,21 +41,21 @@ public Options_Solving_Model()
    T = new Button();
    T.Parent = this; 
    T.Location = new Point( 300, 33 );
-   T.Size = new Size( 60, 20 );
+   T.Size = new Size( 60, 22 );
    T.Text = "Apply";
    T.Click += new EventHandler( OnApply );
 
    T = new Button();
    T.Parent = this; 
    T.Location = new Point( 370, 33 );
-   T.Size = new Size( 60, 20 );
+   T.Size = new Size( 60, 22 );
    T.Text = "Browse";
    T.Click += new EventHandler( OnBrowse );
 
    T = new Button();
    T.Parent = this;
    T.Location = new Point( 440, 33 );
-   T.Size = new Size( 60, 20 );
+   T.Size = new Size( 60, 22 );
    T.Text = "Reset";
    T.Click += new EventHandler( OnReset );
 

@@ -46,21 +46,21 @@ public class Options_Solving_Solver : Panel
 		Button Apply           = new Button();
 		Apply.Parent           = this;
 		Apply.Location         = new Point(290,33);
-		Apply.Size             = new Size(60,20);
+		Apply.Size             = new Size(60,22);
 		Apply.Text             = "Apply";
 		Apply.Click           += new EventHandler(OnApply);
 
 		Button Browse          = new Button();
 		Browse.Parent          = this;
 		Browse.Location        = new Point(360,33);
-		Browse.Size            = new Size(60,20);
+		Browse.Size            = new Size(60,22);
 		Browse.Text            = "Browse";
 		Browse.Click          += new EventHandler(OnBrowse);
 		
 		Button Reset           = new Button();
 		Reset.Parent           = this;
 		Reset.Location         = new Point(430,33);
-		Reset.Size             = new Size(60,20);
+		Reset.Size             = new Size(60,22);
 		Reset.Text             = "Reset";
 		Reset.Click           += new EventHandler(OnReset);
 

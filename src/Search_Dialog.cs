@@ -83,14 +83,14 @@ public class Search_Dialog : Form
     Button Layout = new Button();
     Layout.Parent = this;
     Layout.Location = new Point(30, 120);
-    Layout.Size = new Size(80, 20);
+    Layout.Size = new Size(80, 22);
     Layout.Text = "Find First";
     Layout.Click += new EventHandler(OnFindFirst);
 
     FindNext = new Button();
     FindNext.Parent = this;
     FindNext.Location = new Point(120, 120);
-    FindNext.Size = new Size(80, 20);
+    FindNext.Size = new Size(80, 22);
     FindNext.Text = "Find Next";
     FindNext.Enabled = false;
     FindNext.Click += new EventHandler(OnFindNext);
@@ -98,7 +98,7 @@ public class Search_Dialog : Form
     Replace = new Button();
     Replace.Parent = this;
     Replace.Location = new Point(210, 120);
-    Replace.Size = new Size(80, 20);
+    Replace.Size = new Size(80, 22);
     Replace.Text = "Replace";
     Replace.Enabled = false;
     Replace.Click += new EventHandler(OnReplace);
