@@ -112,9 +112,8 @@ namespace ModelEditor
 
 				// Rename the tab first, so the file is written under the chosen name
 				TabManager.NewFilename(Data.Filename, DialogBox.FileName);
-				// Save
-				BasicSave(Data);
-				return DialogResult.Yes;
+				// Save; a failed write cancels, so a closing tab stays open
+				return BasicSave(Data);
 			}
 			
 			// No Procedure
@@ -139,8 +138,7 @@ namespace ModelEditor
 			// Save without switching tabs
 			else if(Result == DialogResult.Yes)
 			{
-				BasicSave(Data);
-				return DialogResult.Yes;
+				return BasicSave(Data);
 			}
 			// No Method
 			// Do nothing
@@ -150,9 +148,9 @@ namespace ModelEditor
 
 		/// <summary>
 		/// Clearing Modified afterwards makes a later Save skip writing until the text changes
-		/// again.
+		/// again. A failed write leaves it set and returns Cancel.
 		/// </summary>
-		private static void BasicSave(TabData Data)
+		private static DialogResult BasicSave(TabData Data)
 		/*
 			In this method assume that:
 			1) Filename is made.
@@ -160,9 +158,11 @@ namespace ModelEditor
 		*/
 		{
 			//Save File
-			IO_Writer.Write(Data.Filename, Data.Box.Text);
+			if(!IO_Writer.Write(Data.Filename, Data.Box.Text))
+				return DialogResult.Cancel;
 			//Set Modified to False
 			Data.Box.Modified = false;
+			return DialogResult.Yes;
 		}
 	}
 }

@@ -21,7 +21,9 @@ public class IO_SaveAs
     if(Result != DialogResult.OK)
       return;
 
-    IO_Writer.Write(Dlg.FileName, Data.Box.Text);
+    // A failed write keeps the old name and the Modified flag.
+    if(!IO_Writer.Write(Dlg.FileName, Data.Box.Text))
+      return;
 
     // Runs after the write and matches on the old name, so Data.Filename must still be unchanged
     // here.

@@ -5,10 +5,10 @@ using System.Windows.Forms;
 public class IO_Writer
     {
     /// <summary>
-    /// Failures are reported only in the status bar and are never rethrown, so callers cannot tell
+    /// Failures are reported in the status bar and are never rethrown; the result tells callers
     /// whether the save worked.
     /// </summary>
-    public static void Write(string Filename, string Content)
+    public static bool Write(string Filename, string Content)
 		{
 		try
 			{
@@ -21,10 +21,12 @@ public class IO_Writer
 			SWriter.Close();
 			
 			StatusBarManager.AddText("Done");         
+			return true;
 			}
 		catch
 			{
 			StatusBarManager.AddText("Failed");
+			return false;
 			}
 		}    
     }

@@ -89,12 +89,14 @@ public class Editor : IDisposable
 	}
 
 	/// <summary>
-	/// Runs a command that shows a modal dialog, hands the dialog to Inspect and closes it unanswered,
-	/// so the command goes on as after Cancel. Any later dialog, such as an error, is closed too.
+	/// Runs a command that shows modal dialogs, hands each in turn to the next of Inspect and closes it
+	/// unless that answered it, so the command goes on as after Cancel. Any later dialog, such as an
+	/// error, is closed too.
 	/// </summary>
-	public static void Dismiss(Action Command, Action<Form> Inspect = null)
+	public static void Dismiss(Action Command, params Action<Form>[] Inspect)
 	{
 		Exception Failure = null;
+		int Step = 0;
 		Timer T = new Timer();
 		T.Interval = 200;
 		T.Tick += delegate
@@ -103,10 +105,10 @@ public class Editor : IDisposable
 			foreach(Form F in Application.OpenForms)
 				if(F.Modal) Dialog = F;
 			if(Dialog == null) return;
-			try { if(Inspect != null) Inspect(Dialog); }
+			DialogResult Unanswered = Dialog.DialogResult;
+			try { if(Step < Inspect.Length) Inspect[Step++](Dialog); }
 			catch(Exception E) { Failure = E; }
-			Inspect = null;
-			Dialog.Close();
+			if(Dialog.DialogResult == Unanswered) Dialog.Close();
 		};
 		T.Start();
 		Command();

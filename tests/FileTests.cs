@@ -76,6 +76,14 @@ public class FileTests : Editor
 		Assert.Equal("22two", File.ReadAllText(Path.Combine(Dir, "second.DES")));
 		Page().ContextMenu.MenuItems[1].PerformClick();
 		Assert.Equal(1, TabManager.GetAllTabData().Count);
+
+		M_New.This.PerformClick();
+		TabManager.GetBox().SelectedText = "new";
+		string Chosen = Path.Combine(Dir, "chosen.DES");
+		Dismiss(() => M_Save.This.PerformClick(), Dlg => Click(Dlg, "Yes"),
+			Dlg => { Find<ComboBox>(Dlg, Page().Text).Text = Chosen; Click(Dlg, "Save"); });
+		Assert.Equal("new", File.ReadAllText(Chosen));
+		Assert.Equal("chosen", Page().Text);
 	}
 
 	[Fact]
@@ -98,6 +106,13 @@ public class FileTests : Editor
 		M_CloseAll.This.PerformClick();
 		Assert.False(TabManager.HasTabs());
 		Assert.False(M_Close.This.Enabled);
+
+		Directory.CreateDirectory(Path.Combine(Dir, "gone"));
+		RichTextBox Unsaved = Open("gone/e.DES", "e");
+		Directory.Delete(Path.Combine(Dir, "gone"), true);
+		Unsaved.SelectedText = "changed ";
+		Dismiss(() => M_Close.This.PerformClick(), Dlg => Click(Dlg, "Yes"));
+		Assert.True(TabManager.HasTabs() && Unsaved.Modified);
 	}
 
 	/// <summary>
