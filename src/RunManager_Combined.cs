@@ -37,6 +37,8 @@ public static void Run()
    // The model path goes inside model tags, so spaces in it stay within one argument.
    Args = Args + "<model> " + DataModel + " </model>";
 
+   if( Task != null )
+      Task.Dispose();
    Task = new Process();
    Task.StartInfo.FileName = Control;
    // The whole argument string is wrapped in double quotes, so the solver receives it as one
@@ -48,11 +50,14 @@ public static void Run()
    if( GeneralRegistry.GetWaitForExit() )
       State.WaitForExit();
 
-   OK = Task.Start();
+   // A file the system cannot run throws, and counts as not started.
+   try { OK = Task.Start(); }
+   catch( System.ComponentModel.Win32Exception ) { OK = false; }
 
    if( GeneralRegistry.GetWaitForExit() )
      {
-      Task.WaitForExit();
+      if( OK )
+         Task.WaitForExit();
       State.HaveExit();
      }
 

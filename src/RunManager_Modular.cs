@@ -45,6 +45,10 @@ public class RunManager_Modular
 		Instructions += "<solver> "+Solver+" </solver>";
 		Instructions += " </root>";
 
+		if(Task != null)
+			{
+			Task.Dispose();
+			}
 		Task = new Process();
 		Task.StartInfo.FileName  = Controller;
 		// The whole document goes in double quotes, and any inner quotes are escaped with a
@@ -58,12 +62,23 @@ public class RunManager_Modular
 			}
 
 		bool WorkedOK;
-		WorkedOK = Task.Start();
+		// A file the system cannot run throws, and counts as not started.
+		try
+			{
+			WorkedOK = Task.Start();
+			}
+		catch(System.ComponentModel.Win32Exception)
+			{
+			WorkedOK = false;
+			}
 
 		if(GeneralRegistry.GetWaitForExit())
 			{
 			// Blocks the UI thread until the controller exits.
-			Task.WaitForExit();
+			if(WorkedOK)
+				{
+				Task.WaitForExit();
+				}
 			State.HaveExit();
 			}
 

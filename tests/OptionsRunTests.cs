@@ -116,5 +116,17 @@ public class OptionsRunTests : Editor
 		Assert.True(Refused);
 		Thread.Sleep(1500);
 		Assert.StartsWith("<root>", Ran("controller"));
+
+		string Plain = Write("plain", "not a program");
+		RunRegistry.SetController(Plain);
+		RunRegistry.SetCombined(Plain);
+		GeneralRegistry.SetWaitForExit(true);
+		foreach(bool Modular in new[] { true, false })
+		{
+			RunRegistry.SetIsModular(Modular);
+			bool Told = false;
+			Dismiss(() => M_Run.This.PerformClick(), Dlg => Told = true);
+			Assert.True(Told && M_File.This.Enabled && M_Run.This.Enabled);
+		}
 	}
 }
