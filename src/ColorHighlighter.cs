@@ -13,7 +13,7 @@ int Index;
 int Next;
 RichTextBox Box;
 /// <summary>
-/// True only while a parse runs; the catch resets it when a parse throws.
+/// True only while a parse runs; the catch resets it, and the Modified flag, when a parse throws.
 /// </summary>
 public static bool Active=false;
 /*****************************************/
@@ -22,15 +22,15 @@ public static void Parse(RichTextBox RTB)
 ColorHighlighter CH=new ColorHighlighter();
 CH.Box=RTB;
 CH.Index=0;
-try{
-Active=true;
 // Colouring changes the selection format, which would set Modified; the flag is saved here and
 // restored afterwards so colouring alone does not mark the file as changed.
 bool Change=RTB.Modified;
+try{
+Active=true;
 CH.ParseEngine();
 RTB.Modified=Change;
 Active=false;
-}catch{CH.ShowIncidentalToEnd();Active=false;}
+}catch{CH.ShowIncidentalToEnd();RTB.Modified=Change;Active=false;}
 }//End of function
 /*****************************************/
 void ParseEngine()
@@ -54,8 +54,7 @@ if(Box.Text[Index+1]=='!'){ShowComment();} //includes 'CDATA'
 else if(Box.Text[Index+1]=='?'){ShowProcessing();}
 else {ParseAndShowTag();}
 
-// Resumes just after the '<', not after the coloured span, so the next search may find a '<'
-// inside a comment.
+// Resumes just after the coloured span, whose last character is at Next.
 Index=Next+1;
 }
 }while(!Fin);
@@ -84,20 +83,22 @@ Box.Select(Index,Next-Index+1);
 Box.SelectionColor=ColorManager.Get("Content");
 }//End of function
 /**********************************************************************/
-void ShowComment() //Next=beginning of ending '-->'
+void ShowComment() //Next=beginning of ending '-->', then its '>'
 {
 AdvanceTo("-->");
 // Adding 3 covers the full "-->".
 Box.Select(Index,Next-Index+3);
 Box.SelectionColor=ColorManager.Get("Comment");
+Next+=2;
 }//End of function
 /**********************************************************************/
-void ShowProcessing()
+void ShowProcessing() //Next=beginning of ending '?>', then its '>'
 {
 AdvanceTo("?>");
 // Adding 2 covers the full "?>".
 Box.Select(Index,Next-Index+2);
 Box.SelectionColor=ColorManager.Get("Processing");
+Next+=1;
 }//End of function
 /**********************************************************************/
 void ShowIncidental()
