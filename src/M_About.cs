@@ -29,6 +29,7 @@ void OnClick(Object Obj, EventArgs EA)
 // A new dialog is built on each click and shown modally, blocking the editor until it closes.
 AboutDialogBox ADB=new AboutDialogBox();
 ADB.ShowDialog();
+ADB.Dispose();
 }//End of function
 /*****************************************
   **                                     **

@@ -73,6 +73,7 @@ public class Print_Manager
 
     Print_HeaderFooter_Dialog Dlg = new Print_HeaderFooter_Dialog();
     Dlg.ShowDialog();
+    Dlg.Dispose();
     }
 
   //------------------------------

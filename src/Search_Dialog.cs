@@ -133,6 +133,11 @@ public class Search_Dialog : Form
       FindNext.Enabled = true;
       Replace.Enabled = true;
       }
+    else
+      {
+      FindNext.Enabled = false;
+      Replace.Enabled = false;
+      }
 
     }
 

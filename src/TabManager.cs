@@ -193,6 +193,7 @@ public class TabManager
       // throws when the focus is in it; the focus leaves the page first.
       Tabs.Focus();
       Tabs.Controls.Remove(Page);
+      Page.Dispose();
       }
 
     }
@@ -204,7 +205,10 @@ public class TabManager
     {
     // As in Remove, the focus leaves the pages before they go.
     Tabs.Focus();
+    ArrayList Pages = new ArrayList(Tabs.Controls);
     Tabs.Controls.Clear();
+    foreach(Control Page in Pages)
+      Page.Dispose();
     }
 
   //============================================================
