@@ -80,12 +80,12 @@ public class Search_Dialog : Form
     MatchCase.Checked = Search_Registry.GetMatchCase();
     MatchCase.CheckedChanged += new EventHandler(OnMatchCase);
 
-    Button Layout = new Button();
-    Layout.Parent = this;
-    Layout.Location = new Point(30, 120);
-    Layout.Size = new Size(80, 22);
-    Layout.Text = "Find First";
-    Layout.Click += new EventHandler(OnFindFirst);
+    Button FindFirst = new Button();
+    FindFirst.Parent = this;
+    FindFirst.Location = new Point(30, 120);
+    FindFirst.Size = new Size(80, 22);
+    FindFirst.Text = "Find First";
+    FindFirst.Click += new EventHandler(OnFindFirst);
 
     FindNext = new Button();
     FindNext.Parent = this;

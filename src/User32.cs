@@ -16,12 +16,12 @@ public static extern IntPtr FindWindow(string Class, string Caption);
 
 public static void MakeMainWindowActive()
   {
-   IntPtr msg;
+   IntPtr Window;
    // Finds the window by its exact title; if the title differs, the handle is zero and neither
    // call has an effect.
-   msg = FindWindow( null, "Model Editor" );
-   SetForegroundWindow( msg );
-   SetActiveWindow( msg );
+   Window = FindWindow( null, AppMain.AppName );
+   SetForegroundWindow( Window );
+   SetActiveWindow( Window );
   }
 
 }
