@@ -13,16 +13,14 @@ namespace ModelEditor
 		{
 			// Close all procedures
 			ArrayList AllTabData;
-			TabData Data;
 			DialogResult Result;
 
 			// Get all Tabs
 			AllTabData = TabManager.GetAllTabData();
 			
 			// Iterate through tabs
-			foreach(Object Obj in AllTabData)
+			foreach(TabData Data in AllTabData)
 			{
-				Data = (TabData)Obj;
 				// Tabs answered Yes or No before a later Cancel stay open, but any saves made
 				// remain.
 				Result = IO_Save.SaveAskIfChanged(Data);

@@ -41,7 +41,7 @@ namespace ModelEditor
 		{
 			// The stack must already hold a node before any Add, since Add peeks it; an empty
 			// stack throws.
-			Insert_Stack.TreeStack.Push((Object)Node);
+			Insert_Stack.TreeStack.Push(Node);
 			return;
 		}
 		public static void Pop()

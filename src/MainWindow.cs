@@ -24,8 +24,7 @@ WindowState=(FormWindowState)WindowStateManager.GetState();
 // Manual placement is required or Windows ignores the restored Location.
 StartPosition=FormStartPosition.Manual;
 
-Rectangle Rect=new Rectangle();
-Rect=WindowLocationManager.GetLocation();
+Rectangle Rect=WindowLocationManager.GetLocation();
 Size=new Size(Rect.Width,Rect.Height);
 Location=new Point(Rect.X,Rect.Y);
 

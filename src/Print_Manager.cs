@@ -113,8 +113,7 @@ public class Print_Manager
     Graphics G = EA.Graphics;
     Font F = FontManager.GetPrinting();
 
-    Rectangle Box = new Rectangle();
-    Box = EA.MarginBounds;
+    Rectangle Box = EA.MarginBounds;
 
     float Height = F.GetHeight(G);
 

@@ -197,7 +197,7 @@ public class Search_Dialog : Form
     {
     base.OnClosing(CEA);
     // Saved so the next dialog opens where this one closed.
-    Search_Registry.SetLocation(new Point(Location.X, Location.Y) );
+    Search_Registry.SetLocation(Location);
     }
 
   } // End of Class
