@@ -10,7 +10,7 @@ namespace ModelEditor {
 public class Options_Registry : TabPage {
 
 /// <summary>
-/// Read by MainWindow.OnClosing.
+/// Read by MainWindow.OnClosing and Search_Dialog.OnClosing.
 /// </summary>
 public static bool IsChecked = false;
 

@@ -196,8 +196,8 @@ public class Search_Dialog : Form
   protected override void OnClosing(System.ComponentModel.CancelEventArgs CEA)
     {
     base.OnClosing(CEA);
-    // Saved so the next dialog opens where this one closed.
-    Search_Registry.SetLocation(Location);
+    // Saved so the next dialog opens where this one closed, unless the settings are deleted on exit.
+    if(!Options_Registry.IsChecked){Search_Registry.SetLocation(Location);}
     }
 
   } // End of Class

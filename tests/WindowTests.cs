@@ -143,7 +143,9 @@ public class WindowTests : Editor
 		Options_Registry Page = new Options_Registry();
 		Assert.Contains("Window Width = 800", Find<ListBox>(Page).Items.Cast<string>());
 		Find<CheckBox>(Page).Checked = true;
-		Window.Close();
+		Open("b.DES", "b");
+		M_Search.This.PerformClick();
+		M_Exit.This.PerformClick();
 		Assert.Null(Registry.CurrentUser.OpenSubKey("Model Editor"));
 	}
 
